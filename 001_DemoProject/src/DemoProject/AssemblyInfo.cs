@@ -1,0 +1,11 @@
+using System;
+
+namespace ProjectInfo
+{
+    public class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+
+namespace A
+{
+    public class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+    public class AssemblyInfoAttribute : System.Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}

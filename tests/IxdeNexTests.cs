@@ -1,4 +1,3 @@
-using System.Linq;
 using Tekla.Structures.Geometry3d;
 using Xunit;
 

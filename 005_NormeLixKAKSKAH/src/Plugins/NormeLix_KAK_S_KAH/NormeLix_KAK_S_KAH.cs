@@ -1387,7 +1387,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KA 20/20");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KA_20/20");
-                    ig_strDATA_UDA_Code = ("NormeLix-KA 16/20");
+                    ig_strDATA_UDA_Code = ("NormeLix-KA 20/20");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KA");
 
                     ig_strUDA_Comment = ("S-KA");
@@ -1423,7 +1423,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KA 20/70");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KA_20/70");
-                    ig_strDATA_UDA_Code = ("NormeLix-KA 16/70");
+                    ig_strDATA_UDA_Code = ("NormeLix-KA 20/70");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KA");
 
 
@@ -1459,7 +1459,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KA 20/130");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KA_20/130");
-                    ig_strDATA_UDA_Code = ("NormeLix-KA 16/130");
+                    ig_strDATA_UDA_Code = ("NormeLix-KA 20/130");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KA");
 
                     ig_strUDA_Comment = ("S-KA");
@@ -2432,7 +2432,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KAK 20/20");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAK_20/20");
-                    ig_strDATA_UDA_Code = ("NormeLix-KAK 16/20");
+                    ig_strDATA_UDA_Code = ("NormeLix-KAK 20/20");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
 
                     ig_strUDA_Comment = ("S-KAK");
@@ -2468,7 +2468,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KAK 20/70");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAK_20/70");
-                    ig_strDATA_UDA_Code = ("NormeLix-KAK 16/70");
+                    ig_strDATA_UDA_Code = ("NormeLix-KAK 20/70");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
 
 
@@ -2505,7 +2505,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KAK 20/130");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAK_20/130");
-                    ig_strDATA_UDA_Code = ("NormeLix-KAK 16/130");
+                    ig_strDATA_UDA_Code = ("NormeLix-KAK 20/130");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
 
                     ig_strUDA_Comment = ("S-KAK");
@@ -2544,7 +2544,7 @@ namespace NormeLix_KAK_S_KAH
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAH_6x40");
                     ig_strDATA_UDA_Code = ("NormeLix-KAH 6x40");
-                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
+                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAH");
 
                     ig_strUDA_Comment = ("S-KAK");
                     ig_strUDA_USERFIELD1   = ("M6");
@@ -2580,7 +2580,7 @@ namespace NormeLix_KAK_S_KAH
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAH_8X50");
                     ig_strDATA_UDA_Code = ("NormeLix-KAH 8x50");
-                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
+                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAH");
 
                     ig_strUDA_Comment = ("S-KAK");
                     ig_strUDA_USERFIELD1   = ("M8");
@@ -2616,7 +2616,7 @@ namespace NormeLix_KAK_S_KAH
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAH_10X60");
                     ig_strDATA_UDA_Code = ("NormeLix-KAH 10x60");
-                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAK");
+                    ig_strDATA_UDA_Description = ("Obratra through bolt S-KAH");
 
                     ig_strUDA_Comment = ("S-KAK");
                     ig_strUDA_USERFIELD1   = ("M10");
@@ -3262,7 +3262,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KAH 20/20");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAH_20/20");
-                    ig_strDATA_UDA_Code = ("NormeLix-KAH 16/20");
+                    ig_strDATA_UDA_Code = ("NormeLix-KAH 20/20");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KAH");
 
                     ig_strUDA_Comment = ("S-KAH");
@@ -3298,7 +3298,7 @@ namespace NormeLix_KAK_S_KAH
                     ig_strDATA_Nimi = ("S-KAH 20/70");
                     if (this.data.Parameter_Prefix == "")
                         this.data.Parameter_Prefix = ("EB_NORMELIX-KAH_20/70");
-                    ig_strDATA_UDA_Code = ("NormeLix-KAH 16/70");
+                    ig_strDATA_UDA_Code = ("NormeLix-KAH 20/70");
                     ig_strDATA_UDA_Description = ("Obratra through bolt S-KAH");
 
 

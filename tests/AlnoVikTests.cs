@@ -12,7 +12,7 @@ public class AlnoVikTests
         Insertion run = new Insertion("AlnoVik", Points, "P1=3", "P2=ANC", "P3=5", "P4=7");
 
         Assert.True(run.Result);
-        Assert.Equal(new[] { "D16", "D14", "D16", "D30", "NUT_M16", "D16", "NUT_M8" }, run.Profiles);
+        Assert.Equal(new[] { "D16", "D14", "D16", "D30", "NUT_M16", "D16", "NUT_M16" }, run.Profiles);
         double[] ends = { 165, 42, 40, 0, -3, -16, -18, -26 };
         Point from = new Point(1000, 500, 0), to = new Point(1000, 800, -400);
         for (int i = 0; i < 7; i++)

@@ -400,7 +400,7 @@ public class AlnoVik : TSPL.PluginBase
 
             part_7.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
             part_7.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
-            part_7.Profile.ProfileString = "NUT_M" + (ig_dblDATA_P12 / 2);
+            part_7.Profile.ProfileString = "NUT_M" + ig_dblDATA_P12;
             part_7.Material.MaterialString = "Steel_Undefined";
             part_7.Name = ig_strDATA_Nimi;
             part_7.PartNumber.Prefix = m_Data.Parameter_Prefix;

@@ -408,8 +408,8 @@ public class GarroRio : PluginBase
 				MA8.AssemblyNumber.StartNumber = _Data.Parameter_StartNo;
 				MA8.Class = _Data.Parameter_Class;
 
-				//Add the part to the model
-				MA8.Insert();
+				//The part is already in the model: update it
+				MA8.Modify();
 				MA8.SetUserProperty("PRODUCT_CODE", ig_strDATA_UDA_Code);
 				MA8.SetUserProperty("PRODUCT_DESCR", ig_strDATA_UDA_Description);
 				MA8.SetUserProperty("PRODUCT_WEIGHT", "");
@@ -441,8 +441,8 @@ public class GarroRio : PluginBase
 				MA8.AssemblyNumber.StartNumber = _Data.Parameter_StartNo;
 				MA8.Class = _Data.Parameter_Class;
 
-				//Add the part to the model 
-				MA8.Insert();
+				//The part is already in the model: update it
+				MA8.Modify();
 				MA8.SetUserProperty("PRODUCT_CODE", ig_strDATA_UDA_Code);
 				MA8.SetUserProperty("PRODUCT_DESCR", ig_strDATA_UDA_Description);
 				MA8.SetUserProperty("PRODUCT_WEIGHT", "");

@@ -462,6 +462,7 @@ public class AlnoVik : TSPL.PluginBase
         {
             //Set back original workplane
             m_Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);
+            throw;
         }
     }
 

@@ -292,6 +292,7 @@ namespace RalreNor
             {
                 //-- Restore the current workplane
                 _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(oTempCoordinateSys);                
+                throw;
             }
         }
 

@@ -486,6 +486,7 @@ public class GarroRio : PluginBase
 		catch (Exception)
 		{
 			_Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(TransPlane_Backup);
+			throw;
 		}
 	}
 	#endregion bolt

@@ -369,7 +369,7 @@ using Tekla.Structures.Geometry3d;
       #endregion
 
       mTeklaModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);
-    }catch (Exception){mTeklaModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);}
+    }catch (Exception){mTeklaModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane); throw;}
   }
 
     // PLUGIN Method called ----------------------------------------------------

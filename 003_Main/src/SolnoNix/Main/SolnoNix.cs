@@ -213,6 +213,7 @@ namespace SolnoNix {
         ig_myModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(origState);
       } catch (Exception) {
         ig_myModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(origState);
+        throw;
       }
     }
     #region overrides

@@ -315,6 +315,7 @@ namespace NormeLix_KAK_S_KAH
 
                 // Change WP to current WP
                 model.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);
+                throw;
 
             }
         }

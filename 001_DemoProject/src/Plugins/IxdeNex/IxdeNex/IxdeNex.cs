@@ -457,6 +457,7 @@ namespace IxdeNex
             catch (System.Exception)
             {
                 M_Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);
+                throw;
             }
 
         }

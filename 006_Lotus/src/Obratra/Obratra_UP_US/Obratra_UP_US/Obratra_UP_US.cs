@@ -455,6 +455,7 @@ namespace NormeLix_UF_UP
             catch (Exception ex)
             {
                 this.m_model.GetWorkPlaneHandler().SetCurrentTransformationPlane(current);
+                throw;
             }
         }
 

@@ -414,6 +414,7 @@ namespace EvbeNex
 			catch (Exception)
 			{
 				this.uo_TeklaModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(uo__OrigWorkingPlane);
+				throw;
 			}
 		}
 		#endregion

@@ -298,6 +298,6 @@ namespace Tekla.Structures.Model
 
 namespace Tekla.Structures.Model.Operations
 {
-    // 006 imports this namespace and calls nothing in it.
+    // NormeLix_UF_UP imports this namespace and calls nothing in it.
     public static class Operation { }
 }

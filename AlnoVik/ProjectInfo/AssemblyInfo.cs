@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace A
+namespace ProjectInfo
 {
     public class AssemblyInfoAttribute : System.Attribute
     {

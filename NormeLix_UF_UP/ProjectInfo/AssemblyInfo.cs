@@ -1,4 +1,4 @@
-namespace A
+namespace ProjectInfo
 {
     public class AssemblyInfoAttribute : System.Attribute
     {

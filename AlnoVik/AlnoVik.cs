@@ -2,9 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using SMA = Tekla.Structures.Model.UI;
+using TSMUI = Tekla.Structures.Model.UI;
 using TSM = Tekla.Structures.Model;
-using TBM = Tekla.Structures.Model;
 using TSG3 = Tekla.Structures.Geometry3d;
 using TSPL = Tekla.Structures.Plugins;
 
@@ -79,17 +78,17 @@ public class AlnoVik : TSPL.PluginBase
     {
 
         //Get current workplane
-        TBM.TransformationPlane currentTransformationPlane = m_Model.GetWorkPlaneHandler().GetCurrentTransformationPlane();
+        TSM.TransformationPlane currentTransformationPlane = m_Model.GetWorkPlaneHandler().GetCurrentTransformationPlane();
 
         try
         {
 
             //Create temporary beam
-            TBM.Beam part_tmp = new TBM.Beam();
+            TSM.Beam part_tmp = new TSM.Beam();
             part_tmp.StartPoint = p_PointA;
             part_tmp.EndPoint = p_PointB;
-            part_tmp.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_tmp.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_tmp.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_tmp.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_tmp.Profile.ProfileString = "D20";
             part_tmp.Material.MaterialString = "Steel_Undefined";
             part_tmp.Class = m_Data.Parameter_Class;
@@ -100,7 +99,7 @@ public class AlnoVik : TSPL.PluginBase
             //Get coordinates
             TSG3.CoordinateSystem CS = part_tmp.GetCoordinateSystem();
             //Set the new transformation plane origin = start of the background beam local coordinatesystem
-            m_Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TBM.TransformationPlane(CS.Origin, CS.AxisX, CS.AxisY));
+            m_Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TSM.TransformationPlane(CS.Origin, CS.AxisX, CS.AxisY));
 
             //Delete temorary beam
             part_tmp.Delete();
@@ -111,7 +110,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_1 = new TBM.Beam();
+            TSM.Beam part_1 = new TSM.Beam();
 
             TSG3.Point p_start_part_1 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_1 = new TSG3.Point(p_PointA);
@@ -122,8 +121,8 @@ public class AlnoVik : TSPL.PluginBase
             part_1.StartPoint = p_start_part_1;
             part_1.EndPoint = p_end_part_1;
 
-            part_1.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_1.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_1.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_1.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_1.Profile.ProfileString = "D" + ig_dblDATA_P12;
             part_1.Material.MaterialString = "Steel_Undefined";
             part_1.Name = ig_strDATA_Nimi;
@@ -151,8 +150,8 @@ public class AlnoVik : TSPL.PluginBase
 
             TSG3.Point p_start_flat_1 = new TSG3.Point(p_PointA);
 
-            TBM.CutPlane cutPlane_1 = new TBM.CutPlane();
-            cutPlane_1.Plane = new TBM.Plane();
+            TSM.CutPlane cutPlane_1 = new TSM.CutPlane();
+            cutPlane_1.Plane = new TSM.Plane();
 
             p_start_flat_1.X = p_start_flat_1.X + ig_dblDATA_P4 + ig_dblDATA_P3 + ig_dblDATA_P2;
 
@@ -175,8 +174,8 @@ public class AlnoVik : TSPL.PluginBase
 
             TSG3.Point p_start_flat_2 = new TSG3.Point(p_PointA);
 
-            TBM.CutPlane cutPlane_2 = new TBM.CutPlane();
-            cutPlane_2.Plane = new TBM.Plane();
+            TSM.CutPlane cutPlane_2 = new TSM.CutPlane();
+            cutPlane_2.Plane = new TSM.Plane();
 
             p_start_flat_2.X = p_start_flat_2.X + ig_dblDATA_P4 + ig_dblDATA_P3 + ig_dblDATA_P2;
 
@@ -198,7 +197,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_2 = new TBM.Beam();
+            TSM.Beam part_2 = new TSM.Beam();
 
 
             TSG3.Point p_start_part_2 = new TSG3.Point(p_PointA);
@@ -210,8 +209,8 @@ public class AlnoVik : TSPL.PluginBase
             part_2.StartPoint = p_start_part_2;
             part_2.EndPoint = p_end_part_2;
 
-            part_2.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_2.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_2.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_2.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_2.Profile.ProfileString = "D" + ig_dblDATA_P11;
             part_2.Material.MaterialString = "Steel_Undefined";
             part_2.Name = ig_strDATA_Nimi;
@@ -236,7 +235,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_3 = new TBM.Beam();
+            TSM.Beam part_3 = new TSM.Beam();
 
             TSG3.Point p_start_part_3 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_3 = new TSG3.Point(p_PointA);
@@ -246,8 +245,8 @@ public class AlnoVik : TSPL.PluginBase
             part_3.StartPoint = p_start_part_3;
             part_3.EndPoint = p_end_part_3;
 
-            part_3.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_3.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_3.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_3.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_3.Profile.ProfileString = "D" + ig_dblDATA_P12;
             part_3.Material.MaterialString = "Steel_Undefined";
             part_3.Name = ig_strDATA_Nimi;
@@ -273,7 +272,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_4 = new TBM.Beam();
+            TSM.Beam part_4 = new TSM.Beam();
 
             TSG3.Point p_start_part_4 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_4 = new TSG3.Point(p_PointA);
@@ -283,8 +282,8 @@ public class AlnoVik : TSPL.PluginBase
             part_4.StartPoint = p_start_part_4;
             part_4.EndPoint = p_end_part_4;
 
-            part_4.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_4.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_4.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_4.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_4.Profile.ProfileString = "D" + ig_dblDATA_P10;
             part_4.Material.MaterialString = "Steel_Undefined";
             part_4.Name = ig_strDATA_Nimi;
@@ -309,7 +308,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_5 = new TBM.Beam();
+            TSM.Beam part_5 = new TSM.Beam();
 
             TSG3.Point p_start_part5 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_5 = new TSG3.Point(p_PointA);
@@ -320,8 +319,8 @@ public class AlnoVik : TSPL.PluginBase
             part_5.StartPoint = p_start_part5;
             part_5.EndPoint = p_end_part_5;
 
-            part_5.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_5.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_5.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_5.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_5.Profile.ProfileString = "NUT_" + ig_strUDA_USERFIELD1;
             part_5.Material.MaterialString = "Steel_Undefined";
             part_5.Name = ig_strDATA_Nimi;
@@ -348,7 +347,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_6 = new TBM.Beam();
+            TSM.Beam part_6 = new TSM.Beam();
 
             TSG3.Point p_start_part6 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_6 = new TSG3.Point(p_PointA);
@@ -359,8 +358,8 @@ public class AlnoVik : TSPL.PluginBase
             part_6.StartPoint = p_start_part6;
             part_6.EndPoint = p_end_part_6;
 
-            part_6.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_6.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_6.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_6.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_6.Profile.ProfileString = "D" + ig_dblDATA_P12;
             part_6.Material.MaterialString = "Steel_Undefined";
             part_6.Name = ig_strDATA_Nimi;
@@ -386,7 +385,7 @@ public class AlnoVik : TSPL.PluginBase
 
             //Create a part
 
-            TBM.Beam part_7 = new TBM.Beam();
+            TSM.Beam part_7 = new TSM.Beam();
 
             TSG3.Point p_start_part7 = new TSG3.Point(p_PointA);
             TSG3.Point p_end_part_7 = new TSG3.Point(p_PointA);
@@ -398,8 +397,8 @@ public class AlnoVik : TSPL.PluginBase
             part_7.StartPoint = p_start_part7;
             part_7.EndPoint = p_end_part_7;
 
-            part_7.Position.Depth = TBM.Position.DepthEnum.MIDDLE;
-            part_7.Position.Plane = TBM.Position.PlaneEnum.MIDDLE;
+            part_7.Position.Depth = TSM.Position.DepthEnum.MIDDLE;
+            part_7.Position.Plane = TSM.Position.PlaneEnum.MIDDLE;
             part_7.Profile.ProfileString = "NUT_M" + ig_dblDATA_P12;
             part_7.Material.MaterialString = "Steel_Undefined";
             part_7.Name = ig_strDATA_Nimi;
@@ -431,7 +430,7 @@ public class AlnoVik : TSPL.PluginBase
             //And finally add all parts to an assembly and save.
 
 
-            TBM.Assembly assembly = part_3.GetAssembly();
+            TSM.Assembly assembly = part_3.GetAssembly();
 
             assembly.Add(part_1);
             assembly.Add(part_2);
@@ -480,10 +479,10 @@ public class AlnoVik : TSPL.PluginBase
         //Pick points on model
         List<InputDefinition> selectedPoints = new List<InputDefinition>();
 
-        SMA.Picker picker = new SMA.Picker();
+        TSMUI.Picker picker = new TSMUI.Picker();
 
         //Pick two points
-        ArrayList picked = picker.PickPoints(SMA.Picker.PickPointEnum.PICK_TWO_POINTS);
+        ArrayList picked = picker.PickPoints(TSMUI.Picker.PickPointEnum.PICK_TWO_POINTS);
 
         selectedPoints.Add(new InputDefinition(picked));
 

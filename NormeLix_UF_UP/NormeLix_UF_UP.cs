@@ -70,21 +70,18 @@ namespace NormeLix_UF_UP
             TransformationPlane current = this.m_model.GetWorkPlaneHandler().GetCurrentTransformationPlane();
             try
             {
-                double num = Distance.PointToPoint(P1, P2);
-                Beam beam = new Beam();
-                beam.StartPoint = P1;
-                beam.EndPoint = P2;
-                beam.Position.Depth = Position.DepthEnum.MIDDLE;
-                beam.Position.Plane = Position.PlaneEnum.MIDDLE;
-                beam.Profile.ProfileString = "D20";
-                beam.Material.MaterialString = "Steel_Undefined";
-                beam.Class = this.myStructuresData.Parameter_Class;
-                beam.Insert();
-                CoordinateSystem coordinateSystem = beam.GetCoordinateSystem();
+                Beam tempBeam = new Beam();
+                tempBeam.StartPoint = P1;
+                tempBeam.EndPoint = P2;
+                tempBeam.Position.Depth = Position.DepthEnum.MIDDLE;
+                tempBeam.Position.Plane = Position.PlaneEnum.MIDDLE;
+                tempBeam.Profile.ProfileString = "D20";
+                tempBeam.Material.MaterialString = "Steel_Undefined";
+                tempBeam.Class = this.myStructuresData.Parameter_Class;
+                tempBeam.Insert();
+                CoordinateSystem coordinateSystem = tempBeam.GetCoordinateSystem();
                 this.m_model.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(coordinateSystem.Origin, coordinateSystem.AxisX, coordinateSystem.AxisY));
-                beam.Delete();
-                string text = "";
-                text = "";
+                tempBeam.Delete();
                 Beam beam2 = new Beam();
                 Point point = new Point(P1);
                 Point point2 = new Point(P1);
@@ -375,7 +372,7 @@ namespace NormeLix_UF_UP
                 beam13.Profile.ProfileString = "D" + (this.ig_dblDATA_P9 + 2.0).ToString();
                 if (this.myStructuresData.Parameter_Pultti >= 6)
                 {
-                    beam13.Profile.ProfileString = "D" + (this.ig_dblDATA_P9).ToString();
+                    beam13.Profile.ProfileString = "D" + this.ig_dblDATA_P9.ToString();
                 }
                 beam13.Material.MaterialString = "Steel_Undefined";
                 beam13.Name = this.ig_strDATA_Nimi;
@@ -404,7 +401,7 @@ namespace NormeLix_UF_UP
                 beam14.Profile.ProfileString = "NUT_M10";
                 if (this.myStructuresData.Parameter_Pultti >= 6)
                 {
-                    beam14.Profile.ProfileString = "D" + (this.ig_dblDATA_P8).ToString();
+                    beam14.Profile.ProfileString = "D" + this.ig_dblDATA_P8.ToString();
                 }
                 beam14.Material.MaterialString = "Steel_Undefined";
                 beam14.Name = this.ig_strDATA_Nimi;
@@ -440,19 +437,17 @@ namespace NormeLix_UF_UP
                 assemblyMain.SetUserProperty("USER_FIELD_1", this.ig_strUDA_USERFIELD1);
                 assemblyMain.SetUserProperty("USER_FIELD_2", this.ig_strUDA_USERFIELD2);
                 assemblyMain.AssemblyNumber.Prefix = this.myStructuresData.Parameter_Prefix;
-                text = "";
                 if (this.myStructuresData.Parameter_Pultti > 5)
                 {
-                    text = "";
                     assemblyMain.SetUserProperty("comment", "Obratra universal facade plug / S-UP");
                 }
-                assemblyMain.SetUserProperty("USER_FIELD_3", text);
+                assemblyMain.SetUserProperty("USER_FIELD_3", "");
 
                 assemblyMain.Name = "Obratra " + this.ig_strDATA_Nimi;
                 assemblyMain.Modify();
                 this.m_model.GetWorkPlaneHandler().SetCurrentTransformationPlane(current);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 this.m_model.GetWorkPlaneHandler().SetCurrentTransformationPlane(current);
                 throw;
@@ -464,10 +459,10 @@ namespace NormeLix_UF_UP
 
         public override List<InputDefinition> DefineInput()
         {
-            List<InputDefinition> list = new List<InputDefinition>();
-            ArrayList arrayList = new Picker().PickPoints(Picker.PickPointEnum.PICK_TWO_POINTS);
-            list.Add(new InputDefinition(arrayList));
-            return list;
+            List<InputDefinition> inputList = new List<InputDefinition>();
+            ArrayList pickedPoints = new Picker().PickPoints(Picker.PickPointEnum.PICK_TWO_POINTS);
+            inputList.Add(new InputDefinition(pickedPoints));
+            return inputList;
         }
 
         public override Boolean Run(List<InputDefinition> Input)
@@ -488,9 +483,9 @@ namespace NormeLix_UF_UP
             {
                 this.myStructuresData.Parameter_Finish = 0;
             }
-            ArrayList arrayList = (ArrayList)Input[0].GetInput();
-            Point p = (arrayList[0] as Point);
-            Point p2 = (arrayList[1] as Point);
+            ArrayList pickedPoints = (ArrayList)Input[0].GetInput();
+            Point p1 = pickedPoints[0] as Point;
+            Point p2 = pickedPoints[1] as Point;
             int parameter_Pultti = this.myStructuresData.Parameter_Pultti;
             int parameter_Finish = this.myStructuresData.Parameter_Finish;
             if (parameter_Finish == 0)
@@ -542,7 +537,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 1:
                         this.ig_strDATA_Nimi = "S-UF 10X100 " + this.strFinish;
@@ -577,7 +572,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 2:
                         this.ig_strDATA_Nimi = "S-UF 10X115 " + this.strFinish;
@@ -612,7 +607,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 3:
                         this.ig_strDATA_Nimi = "S-UF 10X135 " + this.strFinish;
@@ -647,7 +642,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 4:
                         this.ig_strDATA_Nimi = "S-UF 10X160 " + this.strFinish;
@@ -682,7 +677,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 6:
                         this.ig_strDATA_Nimi = "S-UP 10X80 " + this.strFinish;
@@ -717,7 +712,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 7:
                         this.ig_strDATA_Nimi = "S-UP 10X100 " + this.strFinish;
@@ -752,7 +747,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 8:
                         this.ig_strDATA_Nimi = "S-UP 10X115 " + this.strFinish;
@@ -787,7 +782,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 9:
                         this.ig_strDATA_Nimi = "S-UP 10X135 " + this.strFinish;
@@ -822,7 +817,7 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                     case 10:
                         this.ig_strDATA_Nimi = "S-UP 10X160 " + this.strFinish;
@@ -857,12 +852,12 @@ namespace NormeLix_UF_UP
                         this.ig_dblDATA_P9 = 16.0;
                         this.ig_dblDATA_P10 = 7.0;
                         this.ig_dblDATA_P11 = 10.0;
-                        this.modelDrBeam(p, p2);
+                        this.modelDrBeam(p1, p2);
                         break;
                 }
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }

@@ -178,10 +178,6 @@ namespace IxdeNex
                 Beam NutA = new Beam();
                 Beam NutB = new Beam();
 
-                string NutDefinition = "";
-
-                NutDefinition = "fv";
-
                 Point SideAPointStart_PFG;
                 Point SideAPointEnd_PFG;
 

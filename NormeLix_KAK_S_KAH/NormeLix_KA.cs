@@ -310,7 +310,7 @@ namespace NormeLix_KAK_S_KAH
                 model.GetWorkPlaneHandler().SetCurrentTransformationPlane(currentTransformationPlane);
 
             }
-            catch (Exception Exc)
+            catch (Exception)
             {
 
                 // Change WP to current WP
@@ -354,7 +354,7 @@ namespace NormeLix_KAK_S_KAH
             Point   p1 = pickedPoints[0] as Point;
             Point   p2 = pickedPoints[1] as Point;
 
-            int data_iPultti = (int) this.data.Parameter_Pultti;
+            int data_iPultti = this.data.Parameter_Pultti;
 
             try {
 
@@ -3482,7 +3482,7 @@ namespace NormeLix_KAK_S_KAH
 
             return true;
                 }
-            catch (Exception Exc)
+            catch (Exception)
             {
                 return false;
             }

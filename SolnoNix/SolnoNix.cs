@@ -71,11 +71,8 @@ namespace SolnoNix {
         ig_myModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(csys_bm.Origin, csys_bm.AxisX, csys_bm.AxisY));
         bm_Apu.Delete();
 
-        string str_Poikkeus = "";
-
         #region Lyöntisuojan ulkonäkö koordinaattipiste 2
 
-        str_Poikkeus = "fv";
         Tekla.Structures.Model.Beam bm_LS = new Tekla.Structures.Model.Beam();
 
         Point lnpnt = new Point(pnt_1);

@@ -87,9 +87,6 @@ using Tekla.Structures.Geometry3d;
       mTeklaModel.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(coordinateSystem.Origin, coordinateSystem.AxisX, coordinateSystem.AxisY));
       oBeamMataPaalu.Delete();
 
-      string strPROFILE = "";
-      strPROFILE = "fv";
-
         #region Beam id:: vaakalevyosa1
         Beam oBeamvaakalevyosa1 = new Beam();
       Point p_pvaakalevyosa1Lahto = new Point(p_pMalliLahto); Point p_pvaakalevyosa1Paaluo = new Point(p_pMalliLahto);

@@ -316,12 +316,12 @@ namespace RalreNor
             Point oMainPoint = oArray[1] as Point;
             Point oSecondaryPoint = oArray[0] as Point;
 
-            int p1 = _data.Parameter_Pultti;
+            int iPultti = _data.Parameter_Pultti;
 
             try
             {
 
-if (p1 == 0)
+if (iPultti == 0)
 {
 ig_strDATA_Nimi = "HMS-F 6x10x40";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_OBRATRA_HMS-F_6x10x40"; }
@@ -342,7 +342,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 1)
+if (iPultti == 1)
 {
 ig_strDATA_Nimi = "MMS-F 6x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_6x5x50"; }
@@ -363,7 +363,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 2)
+if (iPultti == 2)
 {
 ig_strDATA_Nimi = "MMS-F 6x35x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_6x35x80"; }
@@ -384,7 +384,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 3)
+if (iPultti == 3)
 {
 ig_strDATA_Nimi = "MMS-F 6x55x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_6x55x100"; }
@@ -405,7 +405,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 4)
+if (iPultti == 4)
 {
 ig_strDATA_Nimi = "MMS-F 7,5x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_7_5x5x50"; }
@@ -426,7 +426,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 5)
+if (iPultti == 5)
 {
 ig_strDATA_Nimi = "MMS-F 7,5x25x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_7_5x25x80"; }
@@ -447,7 +447,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 6)
+if (iPultti == 6)
 {
 ig_strDATA_Nimi = "MMS-F 7,5x45x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-F_7_5x45x100"; }
@@ -468,7 +468,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 8)
+if (iPultti == 8)
 {
 ig_strDATA_Nimi = "HMS-S 6x5x40";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_OBRATRA_HMS-S_6x5x40"; }
@@ -489,7 +489,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 9)
+if (iPultti == 9)
 {
 ig_strDATA_Nimi = "MMS-S 6x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_6x5x50"; }
@@ -510,7 +510,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 10)
+if (iPultti == 10)
 {
 ig_strDATA_Nimi = "HMS-S 7,5x1x35";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_OBRATRA_HMS-S_7_5x1x35"; }
@@ -531,7 +531,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 11)
+if (iPultti == 11)
 {
 ig_strDATA_Nimi = "MMS-S 7,5x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_7_5x5x50"; }
@@ -552,7 +552,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 12)
+if (iPultti == 12)
 {
 ig_strDATA_Nimi = "MMS-S 7,5x5x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_7_5x5x60"; }
@@ -573,7 +573,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 13)
+if (iPultti == 13)
 {
 ig_strDATA_Nimi = "MMS-S 7,5x25x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_7_5x25x80"; }
@@ -594,7 +594,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 14)
+if (iPultti == 14)
 {
 ig_strDATA_Nimi = "MMS-S 10x5x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_10x5x60"; }
@@ -615,7 +615,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 15)
+if (iPultti == 15)
 {
 ig_strDATA_Nimi = "MMS-S 10x5x70";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_10x5x70"; }
@@ -636,7 +636,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 16)
+if (iPultti == 16)
 {
 ig_strDATA_Nimi = "MMS-S 10x15x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_10x15x80"; }
@@ -657,7 +657,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 17)
+if (iPultti == 17)
 {
 ig_strDATA_Nimi = "MMS-S 10x35x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_10x35x100"; }
@@ -678,7 +678,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 18)
+if (iPultti == 18)
 {
 ig_strDATA_Nimi = "MMS-S 10x55x120";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_10x55x120"; }
@@ -699,7 +699,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 19)
+if (iPultti == 19)
 {
 ig_strDATA_Nimi = "HMS-S 12x5x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_OBRATRA_HMS-S_12x5x60"; }
@@ -720,7 +720,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 20)
+if (iPultti == 20)
 {
 ig_strDATA_Nimi = "MMS-S 12x5x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x5x80"; }
@@ -741,7 +741,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 21)
+if (iPultti == 21)
 {
 ig_strDATA_Nimi = "MMS-S 12x15x90";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x15x90"; }
@@ -762,7 +762,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 22)
+if (iPultti == 22)
 {
 ig_strDATA_Nimi = "MMS-S 12x25x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x25x100"; }
@@ -783,7 +783,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 23)
+if (iPultti == 23)
 {
 ig_strDATA_Nimi = "MMS-S 12x45x120";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x45x120"; }
@@ -804,7 +804,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 24)
+if (iPultti == 24)
 {
 ig_strDATA_Nimi = "MMS-S 12x65x140";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x65x140"; }
@@ -825,7 +825,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 25)
+if (iPultti == 25)
 {
 ig_strDATA_Nimi = "MMS-S 12x85x160";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_12x85x160"; }
@@ -846,7 +846,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 26)
+if (iPultti == 26)
 {
 ig_strDATA_Nimi = "MMS-S 14x110x15";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_14x110x15"; }
@@ -867,7 +867,7 @@ ig_dblDATA_P8 = 10;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 27)
+if (iPultti == 27)
 {
 ig_strDATA_Nimi = "MMS-S 14x130x35";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_14x130x35"; }
@@ -888,7 +888,7 @@ ig_dblDATA_P8 = 10;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 28)
+if (iPultti == 28)
 {
 ig_strDATA_Nimi = "MMS-S 16x10x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_16x10x80"; }
@@ -909,7 +909,7 @@ ig_dblDATA_P8 = 12;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 29)
+if (iPultti == 29)
 {
 ig_strDATA_Nimi = "MMS-S 16x15x130";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_16x15x130"; }
@@ -930,7 +930,7 @@ ig_dblDATA_P8 = 12;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 31)
+if (iPultti == 31)
 {
 ig_strDATA_Nimi = "MMS-S A4 7,5x10x65";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_7_5x10x65"; }
@@ -951,7 +951,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 32)
+if (iPultti == 32)
 {
 ig_strDATA_Nimi = "MMS-S A4 7,5x10x75";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_7_5x10x75"; }
@@ -972,7 +972,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 33)
+if (iPultti == 33)
 {
 ig_strDATA_Nimi = "MMS-S A4 10x10x85";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_10x10x85"; }
@@ -993,7 +993,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 34)
+if (iPultti == 34)
 {
 ig_strDATA_Nimi = "MMS-S A4 10x20x95";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_10x20x95"; }
@@ -1014,7 +1014,7 @@ ig_dblDATA_P8 = 6;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 35)
+if (iPultti == 35)
 {
 ig_strDATA_Nimi = "MMS-S A4 12x10x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_12x10x100"; }
@@ -1035,7 +1035,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 36)
+if (iPultti == 36)
 {
 ig_strDATA_Nimi = "MMS-S A4 12x30x120";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-S_A4_12x30x120"; }
@@ -1056,7 +1056,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 38)
+if (iPultti == 38)
 {
 ig_strDATA_Nimi = "MMS-SS 6x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_6x5x50"; }
@@ -1077,7 +1077,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 39)
+if (iPultti == 39)
 {
 ig_strDATA_Nimi = "MMS-SS 6x15x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_6x15x60"; }
@@ -1098,7 +1098,7 @@ ig_dblDATA_P8 = 3;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 40)
+if (iPultti == 40)
 {
 ig_strDATA_Nimi = "MMS-SS 7,5x5x50";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_7_5x5x50"; }
@@ -1119,7 +1119,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 41)
+if (iPultti == 41)
 {
 ig_strDATA_Nimi = "MMS-SS 7,5x5x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_7_5x5x60"; }
@@ -1140,7 +1140,7 @@ ig_dblDATA_P8 = 5;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 42)
+if (iPultti == 42)
 {
 ig_strDATA_Nimi = "MMS-SS 10x5x70";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_10x5x70"; }
@@ -1161,7 +1161,7 @@ ig_dblDATA_P8 = 7;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 43)
+if (iPultti == 43)
 {
 ig_strDATA_Nimi = "MMS-SS 10x15x80";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_10x15x80"; }
@@ -1182,7 +1182,7 @@ ig_dblDATA_P8 = 7;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 44)
+if (iPultti == 44)
 {
 ig_strDATA_Nimi = "MMS-SS 12x15x90";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_12x15x90"; }
@@ -1203,7 +1203,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 45)
+if (iPultti == 45)
 {
 ig_strDATA_Nimi = "MMS-SS 12x25x100";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-SS_12x25x100"; }
@@ -1224,7 +1224,7 @@ ig_dblDATA_P8 = 8;
 SaveMembers(oSecondaryPoint, oMainPoint);
 }
 
-if (p1 == 47)
+if (iPultti == 47)
 {
 ig_strDATA_Nimi = "MMS-I 7,5x60";
 if (_data.Parameter_Prefix == "") {_data.Parameter_Prefix = "EB_RALRENOR-I_7_5x60"; }

@@ -11,7 +11,7 @@ using Tekla.Structures.Model.UI;
 [AutoDirectionType(AutoDirectionTypeEnum.AUTODIR_BASIC)]
 [SecondaryType(ConnectionBase.SecondaryType.SECONDARYTYPE_ZERO)]
 [Plugin("GarroRio")]
-[PluginUserInterface(GarroRio.UserInterfaceDefinitions.INTRO_BE_Plugin_001)]
+[PluginUserInterface(GarroRio.UserInterfaceDefinitions.Dialog)]
 [PositionTypeAttribute(PositionTypeEnum.MIDDLE_PLANE)]
 public class GarroRio : PluginBase
 {
@@ -3079,7 +3079,7 @@ public class GarroRio : PluginBase
 
 	public class UserInterfaceDefinitions
 	{
-		public const string INTRO_BE_Plugin_001 = @"page(""TeklaStructures"","""")
+		public const string Dialog = @"page(""TeklaStructures"","""")
 {
     joint(1, BeamConnection)
     {

@@ -64,7 +64,7 @@ namespace IxdeNex
         public class UserInterfaceDefinitions
         {
 
-            public const string INTRO_BE_Plugin_001 =
+            public const string Dialog =
 @"page(""TeklaStructures"","""")
 {
     joint(1, BeamConnection)

@@ -10,7 +10,7 @@ using Oblerio;
 
 namespace SolnoNix {
   [Plugin("SolnoNix")]
-  [PluginUserInterface(UserInterfaceDefinitions.INTRO_BE_Plugin_001)]
+  [PluginUserInterface(UserInterfaceDefinitions.Dialog)]
   [SecondaryType(ConnectionBase.SecondaryType.SECONDARYTYPE_ZERO)]
   [AutoDirectionType(TS.AutoDirectionTypeEnum.AUTODIR_BASIC)]
   [PositionType(TS.PositionTypeEnum.MIDDLE_PLANE)]
@@ -615,7 +615,7 @@ namespace SolnoNix {
     #endregion
     #region UserInterfaceDefinitions
     public class UserInterfaceDefinitions {
-      public const string INTRO_BE_Plugin_001 =
+      public const string Dialog =
         @"page(""TeklaStructures"","""")
 {
     joint(1, BeamConnection)

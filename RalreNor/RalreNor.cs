@@ -312,7 +312,7 @@ namespace RalreNor
             if (IsDefaultValue(_data.Parameter_StartNo) == true) _data.Parameter_StartNo = 1;
             if (IsDefaultValue(_data.Parameter_Class) == true) _data.Parameter_Class = "100";
 
-            ArrayList oArray = (ArrayList)(Input[0]).GetInput();
+            ArrayList oArray = (ArrayList)Input[0].GetInput();
             Point oMainPoint = oArray[1] as Point;
             Point oSecondaryPoint = oArray[0] as Point;
 

@@ -328,7 +328,6 @@ namespace IxdeNex
                     CenterLinePointStart_PFG = new Point(start);
                     CenterLinePointEnd_PFG = new Point(start);
 
-                    CenterLinePointEnd_PFG.X = CenterLinePointEnd_PFG.X;
                     CenterLinePointStart_PFG.X = CenterLinePointStart_PFG.X - ig_dblDATA_P5;
 
                     CenterLine.StartPoint = CenterLinePointStart_PFG;

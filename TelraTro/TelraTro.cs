@@ -231,7 +231,7 @@ using Tekla.Structures.Geometry3d;
         #region Beam id:: kierretanko
         Beam oBeamkierretanko = new Beam();
       Point p_pkierretankoLahto = new Point(p_pMalliLahto); Point p_pkierretankoPaaluo = new Point(p_pMalliLahto);
-      p_pkierretankoLahto.X = p_pkierretankoLahto.X + ig_dblDATA_P7; p_pkierretankoPaaluo.X = p_pkierretankoPaaluo.X ; oBeamkierretanko.StartPoint = p_pkierretankoLahto;
+      p_pkierretankoLahto.X = p_pkierretankoLahto.X + ig_dblDATA_P7; oBeamkierretanko.StartPoint = p_pkierretankoLahto;
       oBeamkierretanko.EndPoint = p_pkierretankoPaaluo;
       oBeamkierretanko.Position.Depth = Position.DepthEnum.MIDDLE;
       oBeamkierretanko.Position.Plane = Position.PlaneEnum.MIDDLE;
@@ -259,7 +259,7 @@ using Tekla.Structures.Geometry3d;
         #region Beam id:: osakierre1
         Beam oBeamosakierre1 = new Beam();
       Point p_posakierre1Lahto = new Point(p_pMalliLahto); Point p_posakierre1Paaluo = new Point(p_pMalliLahto);
-      p_posakierre1Lahto.X = p_posakierre1Lahto.X; p_posakierre1Paaluo.X = p_posakierre1Paaluo.X - ig_dblDATA_P8 ; oBeamosakierre1.StartPoint = p_posakierre1Lahto;
+      p_posakierre1Paaluo.X = p_posakierre1Paaluo.X - ig_dblDATA_P8 ; oBeamosakierre1.StartPoint = p_posakierre1Lahto;
       oBeamosakierre1.EndPoint = p_posakierre1Paaluo;
       oBeamosakierre1.Position.Depth = Position.DepthEnum.MIDDLE;
       oBeamosakierre1.Position.Plane = Position.PlaneEnum.MIDDLE;
